@@ -11,7 +11,7 @@ public class GameManager : MonoBehaviour {
 	public static int total_enemies_killed;
 	public static bool waves_completed;
 
-	bool is_game_status;
+	bool is_game_won;
 
 	// Use this for initialization
 	void Start () {
@@ -49,18 +49,18 @@ public class GameManager : MonoBehaviour {
 	}
 
 	public void game_win_called() {
-		is_game_status = true;
+		is_game_won = true;
 		call_game_end ();
 	}
 	public void game_lost_called() {
-		is_game_status = false;
+		is_game_won = false;
 		call_game_end ();
 	}
 
 	public void call_game_end() {
 		is_game_ended = true;
 		// Goes to this object and its parents; true means a win, false a loss.
-		SendMessageUpwards ("game_ended", is_game_status);	
+		SendMessageUpwards ("game_ended", is_game_won);	
 	}
 
 	public void g_w_c(){
